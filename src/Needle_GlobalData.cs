@@ -16,6 +16,9 @@ public static class Needle_GlobalValue
     public const string selectCheckPoints = "Needle_selectCheckPoints";
     public const string selectCheckPointsOfRotate = "Needle_selectCheckPointsOfRotate";
 }
+/// <summary>
+/// Unity stores serialized enum fields as integers, so reordering RoadIndex changes saved roads.
+/// </summary>
 public enum RoadIndex
 {
 	 ON_01,
@@ -25,9 +28,6 @@ public enum RoadIndex
 	 ON_05,
 }
 
-/// <summary>
-/// Unity stores serialized enum fields as integers, so reordering RoadIndex changes saved roads.
-/// </summary>
 [ System.Serializable]
 public struct RoadPoint{
 	 public Vector3[] followPoint;
